@@ -336,19 +336,25 @@ namespace CompareExcelFilesProject
             // 
             // txtBoxLeftFile
             // 
+            this.txtBoxLeftFile.AllowDrop = true;
             this.txtBoxLeftFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtBoxLeftFile.Location = new System.Drawing.Point(143, 96);
             this.txtBoxLeftFile.Name = "txtBoxLeftFile";
             this.txtBoxLeftFile.Size = new System.Drawing.Size(169, 20);
             this.txtBoxLeftFile.TabIndex = 16;
+            this.txtBoxLeftFile.DragDrop += new System.Windows.Forms.DragEventHandler(this.txtBoxLeftFile_DragDrop);
+            this.txtBoxLeftFile.DragEnter += new System.Windows.Forms.DragEventHandler(this.txtBoxLeftFile_DragEnter);
             // 
             // txtBoxRightFile
             // 
+            this.txtBoxRightFile.AllowDrop = true;
             this.txtBoxRightFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtBoxRightFile.Location = new System.Drawing.Point(900, 96);
             this.txtBoxRightFile.Name = "txtBoxRightFile";
             this.txtBoxRightFile.Size = new System.Drawing.Size(174, 20);
             this.txtBoxRightFile.TabIndex = 17;
+            this.txtBoxRightFile.DragDrop += new System.Windows.Forms.DragEventHandler(this.txtBoxRightFile_DragDrop);
+            this.txtBoxRightFile.DragEnter += new System.Windows.Forms.DragEventHandler(this.txtBoxRightFile_DragEnter);
             // 
             // btnListDifferences
             // 

@@ -483,6 +483,10 @@ namespace CompareExcelFilesProject
         {
             InitializeColumnWidths();
 
+            //Both boxes start with the watermark, in grey, until a file is chosen
+            txtBoxLeftFile.Text = txtBoxRightFile.Text = RemoveNonAlpha(CompareFilesStrings.FilenameWatermark);
+            txtBoxLeftFile.ForeColor = txtBoxRightFile.ForeColor = System.Drawing.Color.Gray;
+
             if (Settings.Default.currentRightFolder.Length == 0 || Settings.Default.currentLeftFolder.Length == 0)
             {
                 currentRightFolder = PathUtils.GetDesktopPath();
@@ -529,6 +533,8 @@ namespace CompareExcelFilesProject
             //Put currentFolders in Settings so we can use them on the next run.
             Settings.Default.currentRightFolder = currentRightFolder;
             Settings.Default.currentLeftFolder = currentLeftFolder;
+            //Mono stores a setting still at its default as empty, so the colour is set before saving
+            Settings.Default.DifferencesColor = Settings.Default.DifferencesColor;
 
             Settings.Default.Save();
 
@@ -564,6 +570,19 @@ namespace CompareExcelFilesProject
                 e.Effect = DragDropEffects.Copy;
             else
                 e.Effect = DragDropEffects.None;
+        }
+
+        /// <summary>
+        /// Chooses the first dropped file, as the Browse buttons do.
+        /// </summary>
+        private void txtBoxLeftFile_DragDrop(object sender, DragEventArgs e)
+        {
+            AssignLeftFile(((string[])e.Data.GetData(DataFormats.FileDrop))[0]);
+        }
+
+        private void txtBoxRightFile_DragDrop(object sender, DragEventArgs e)
+        {
+            AssignRightFile(((string[])e.Data.GetData(DataFormats.FileDrop))[0]);
         }
         #endregion Drag and Drop File
 
