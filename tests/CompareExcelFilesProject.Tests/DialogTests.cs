@@ -54,15 +54,9 @@ namespace CompareExcelFilesProject.Tests
                 Get<Button>(options, "btnOK").PerformClick();
             }
 
-            string folder = NewFolder();
-            var (left, right) = DifferingPair(folder);
             using (frmCompare form = new frmCompare())
             {
-                form.Show();
-                Call(form, "AssignLeftFile", left);
-                Call(form, "AssignRightFile", right);
-                Call(form, "btnCompare_Click", this, EventArgs.Empty);
-
+                Compare(form, NewFolder());
                 Assert.Equal(SpreadsheetGear.Color.FromArgb(0, 128, 255), Get<WorkbookView>(form, "workbookViewLeft").ActiveWorksheet.Cells["B1"].Interior.Color);
             }
             Settings.Default.Reload();

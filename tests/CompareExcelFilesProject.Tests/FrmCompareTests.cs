@@ -3,6 +3,7 @@
  * dropping files, Compare, the list toggle, Next and Previous, details, close and resize.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,15 +34,6 @@ namespace CompareExcelFilesProject.Tests
         private WorkbookView View(string side)
         {
             return Get<WorkbookView>(form, "workbookView" + side);
-        }
-
-        private void Compare()
-        {
-            var (left, right) = DifferingPair(folder);
-            form.Show();
-            Call(form, "AssignLeftFile", left);
-            Call(form, "AssignRightFile", right);
-            Call(form, "btnCompare_Click", this, EventArgs.Empty);
         }
 
         [Fact]
@@ -86,8 +78,8 @@ namespace CompareExcelFilesProject.Tests
         [Fact]
         public void ChoosingTheLeftFile_LeavesAChosenRightFolderAlone()
         {
-            var (left, right) = DifferingPair(folder);
-            string other = Workbook(NewFolder(), "other.xlsx", ("Sheet1", new System.Collections.Generic.Dictionary<string, string>()));
+            var (_, right) = DifferingPair(folder);
+            string other = Workbook(NewFolder(), "other.xlsx", ("Sheet1", new Dictionary<string, string>()));
             form.Show();
             Call(form, "AssignRightFile", right);
 
@@ -130,7 +122,7 @@ namespace CompareExcelFilesProject.Tests
         [Fact]
         public void Compare_ListsColoursAndActivatesTheDifferences()
         {
-            Compare();
+            Compare(form, folder);
 
             ListView list = Get<ListView>(form, "listViewDifferences");
             Assert.Equal(3, list.Items.Count);
@@ -155,8 +147,8 @@ namespace CompareExcelFilesProject.Tests
         [Fact]
         public void Compare_WithoutFormulaDifferences_ShrinksTheFormulaColumns()
         {
-            string left = Workbook(folder, "a.xlsx", ("S", new System.Collections.Generic.Dictionary<string, string> { { "A1", "x" } }));
-            string right = Workbook(folder, "b.xlsx", ("S", new System.Collections.Generic.Dictionary<string, string> { { "A1", "y" } }));
+            string left = Workbook(folder, "a.xlsx", ("S", new Dictionary<string, string> { { "A1", "x" } }));
+            string right = Workbook(folder, "b.xlsx", ("S", new Dictionary<string, string> { { "A1", "y" } }));
             form.Show();
             Call(form, "AssignLeftFile", left);
             Call(form, "AssignRightFile", right);
@@ -172,7 +164,7 @@ namespace CompareExcelFilesProject.Tests
         [Fact]
         public void ListDifferences_SwapsTheViewsForTheListAndBack()
         {
-            Compare();
+            Compare(form, folder);
             Button toggle = Get<Button>(form, "btnListDifferences");
 
             toggle.PerformClick();
@@ -189,7 +181,7 @@ namespace CompareExcelFilesProject.Tests
         [Fact]
         public void NextAndPrevious_MoveBothViewsAcrossSheets_AndDisableAtTheEnds()
         {
-            Compare();
+            Compare(form, folder);
             Button next = Get<Button>(form, "btnNext"), previous = Get<Button>(form, "btnPrevious"), detail = Get<Button>(form, "btnDetail");
 
             Call(form, "btnNext_Click", this, EventArgs.Empty);
@@ -217,7 +209,7 @@ namespace CompareExcelFilesProject.Tests
         [Fact]
         public void Detail_OpensTheCurrentDifference()
         {
-            Compare();
+            Compare(form, folder);
             Call(form, "btnNext_Click", this, EventArgs.Empty);
 
             frmDifferenceDetails details = CloseWhenOpen<frmDifferenceDetails>(() => Get<Button>(form, "btnDetail").PerformClick());

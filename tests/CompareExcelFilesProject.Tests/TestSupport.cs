@@ -67,6 +67,18 @@ namespace CompareExcelFilesProject.Tests
             return (left, right);
         }
 
+        /// <summary>
+        /// Shows the form, chooses the differing pair and presses Compare.
+        /// </summary>
+        public static void Compare(frmCompare form, string folder)
+        {
+            var (left, right) = DifferingPair(folder);
+            form.Show();
+            Call(form, "AssignLeftFile", left);
+            Call(form, "AssignRightFile", right);
+            Call(form, "btnCompare_Click", form, EventArgs.Empty);
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             MethodInfo info = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
