@@ -1,7 +1,6 @@
 /*
  * The three dialogs that frmCompare opens: difference details, options and about.
  */
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CompareExcelFilesProject.Properties;

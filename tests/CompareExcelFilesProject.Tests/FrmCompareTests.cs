@@ -149,11 +149,8 @@ namespace CompareExcelFilesProject.Tests
         {
             string left = Workbook(folder, "a.xlsx", ("S", new Dictionary<string, string> { { "A1", "x" } }));
             string right = Workbook(folder, "b.xlsx", ("S", new Dictionary<string, string> { { "A1", "y" } }));
-            form.Show();
-            Call(form, "AssignLeftFile", left);
-            Call(form, "AssignRightFile", right);
 
-            Call(form, "btnCompare_Click", this, EventArgs.Empty);
+            Compare(form, left, right);
 
             ListView list = Get<ListView>(form, "listViewDifferences");
             Assert.Equal(1, list.Columns[3].Width);

@@ -68,11 +68,16 @@ namespace CompareExcelFilesProject.Tests
         }
 
         /// <summary>
-        /// Shows the form, chooses the differing pair and presses Compare.
+        /// Shows the form, chooses the differing pair (or the two files given) and presses Compare.
         /// </summary>
         public static void Compare(frmCompare form, string folder)
         {
             var (left, right) = DifferingPair(folder);
+            Compare(form, left, right);
+        }
+
+        public static void Compare(frmCompare form, string left, string right)
+        {
             form.Show();
             Call(form, "AssignLeftFile", left);
             Call(form, "AssignRightFile", right);
