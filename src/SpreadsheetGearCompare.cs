@@ -3,7 +3,7 @@
  * sheets at the same position. CompareWorkbooks opens both files, pairs their worksheets and
  * passes each pair to CompareWorksheet. CompareWorksheet turns each mismatch into a DifferenceCell
  * through CreateDifferenceCell. All results go into one list in sheet order, and a file that fails
- * to open gives an empty list instead of an error.
+ * to open passes its error on to the caller.
  */
 using System;
 using System.Collections.Generic;
@@ -28,8 +28,8 @@ namespace CompareExcelFilesProject
 
             //Open Files sent as parameters
             leftWorkbook = CreateWorkbook(leftFile);
-            // The right file is opened only if the left one opened, so a bad left file returns the
-            // empty list at once.
+            // A file that fails to open throws, so the right file is not opened after a bad left
+            // one.
             if (leftWorkbook != null)
                 rightWorkbook = CreateWorkbook(rightFile);
 
@@ -68,11 +68,11 @@ namespace CompareExcelFilesProject
         /// <returns></returns>
         private List<DifferenceCell> CompareWorksheet(SpreadsheetGearWorksheet leftWorksheet, SpreadsheetGearWorksheet rightWorksheet)
         {
-            int MaxRow = leftWorksheet.RowCount;
-            // Bounds come only from the left sheet's used range, plus 20 extra columns, and the
-            // loops start at 0. For a left used range of 10 rows by 4 columns, cells A1 through
-            // X10 are visited, which is 24 columns.
-            int MaxCol = leftWorksheet.ColumnCount + 20;  
+            int MaxRow = Math.Max(leftWorksheet.FirstRow() + leftWorksheet.RowCount, rightWorksheet.FirstRow() + rightWorksheet.RowCount);
+            // Bounds reach the end of the larger used range of the two sheets, plus 20 extra
+            // columns, and the loops start at 0. For used ranges ending at D10 on the left and
+            // B12 on the right, cells A1 through X12 are visited, which is 24 columns.
+            int MaxCol = Math.Max(leftWorksheet.FirstColumn() + leftWorksheet.ColumnCount, rightWorksheet.FirstColumn() + rightWorksheet.ColumnCount) + 20;  
 
             SpreadsheetGearCell leftCurrentCell, rightCurrentCell;
 
@@ -122,7 +122,7 @@ namespace CompareExcelFilesProject
         }
 
         /// <summary>
-        /// Any exception while opening is caught and turned into a null result.
+        /// Any exception while opening is passed on to the caller.
         /// </summary>
         private SpreadsheetGearWrapper CreateWorkbook(string file)
         {
@@ -132,9 +132,9 @@ namespace CompareExcelFilesProject
             {
                 workBook = new SpreadsheetGearWrapper(file);
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string s = e.ToString();
+                throw;
             }
 
             return workBook;

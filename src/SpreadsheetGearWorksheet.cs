@@ -1,5 +1,5 @@
 /*
- * Wraps one SpreadsheetGear worksheet and reports the size and first column of its used range and
+ * Wraps one SpreadsheetGear worksheet and reports the size, first row and column of its used range and
  * its shape count. Cells are read through the public worksheet field.
  */
 namespace CompareExcelFilesProject
@@ -21,6 +21,11 @@ namespace CompareExcelFilesProject
         public int ColumnCount
         {
             get { return  worksheet.UsedRange.ColumnCount; }
+        }
+
+        public int FirstRow()
+        {
+            return worksheet.UsedRange.Row;
         }
 
         public int FirstColumn()

@@ -176,7 +176,18 @@ namespace CompareExcelFilesProject
 
                 // Replaces any earlier results; the loop below adds one row per difference and
                 // colours those on the sheets now shown.
-                differenceList = spreadsheetGearCompare.CompareWorkbooks(leftFile, rightFile);
+                try
+                {
+                    differenceList = spreadsheetGearCompare.CompareWorkbooks(leftFile, rightFile);
+                }
+                catch (Exception ex)
+                {
+                    // A file that fails to open, such as a locked or damaged one, is reported
+                    // instead of being shown as a comparison with no differences.
+                    Cursor.Current = Cursors.Default;
+                    MessageBox.Show(ex.Message, CompareFilesStrings.ProductNameLabel, MessageBoxButtons.OK);
+                    return;
+                }
 
                 foreach (DifferenceCell cell in differenceList)
                 {
@@ -214,7 +225,8 @@ namespace CompareExcelFilesProject
 
         /// <summary>
         /// Navigation needs at least two differences to have somewhere to move, while one is enough
-        /// for the list toggle; neither branch ever disables a control.
+        /// for the list toggle; with fewer than two, navigation is disabled again, so an earlier
+        /// comparison does not leave it on for an empty list.
         /// </summary>
         private void EnableButtons()
         {
@@ -224,6 +236,8 @@ namespace CompareExcelFilesProject
                 btnNext.Enabled = true;
                 grpBoxNavigate.Enabled = true;
             }
+            else
+                grpBoxNavigate.Enabled = false;
 
             if (differenceList.Count > 0)
                 btnListDifferences.Enabled = true;//if there are results, enable List Differences button
@@ -372,11 +386,11 @@ namespace CompareExcelFilesProject
         /// <summary>
         /// Flags are only set here and cleared only by InitializeColumnVisibility, so a column
         /// counts as filled if any row so far had text in it. With seven columns the loop checks
-        /// indexes 0 to 5.
+        /// indexes 0 to 6.
         /// </summary>
         private void RefreshColumnVisibility(ListViewItem item)
         {
-            for (int i = 0; i < listViewDifferences.Columns.Count-1; i++)       
+            for (int i = 0; i < listViewDifferences.Columns.Count; i++)       
                 if(item.SubItems[i].Text.Length > 0)
                     IsColumnVisible[i] = true;
 
@@ -384,7 +398,7 @@ namespace CompareExcelFilesProject
 
         private void InitializeColumnVisibility()
         {
-            for (int i = 0; i < listViewDifferences.Columns.Count-1; i++)
+            for (int i = 0; i < listViewDifferences.Columns.Count; i++)
                 IsColumnVisible[i] = false;
 
         }
@@ -677,8 +691,8 @@ namespace CompareExcelFilesProject
 
         /// <summary>
         /// Does nothing when the sheet is already shown. Otherwise it switches by name under the
-        /// lock and recolours through AddDifferencesToViews, which colours only entries on the left
-        /// view's active sheet.
+        /// lock and, once both views show the same sheet, recolours through AddDifferencesToViews,
+        /// which colours only entries on the left view's active sheet.
         /// </summary>
         private void SetActiveWorksheet(WorkbookView workbookView, string worksheetName)
         {
@@ -691,7 +705,7 @@ namespace CompareExcelFilesProject
 
 
                 foreach (DifferenceCell cell in differenceList)
-                    if (workbookView.ActiveSheet.Name == worksheetName)
+                    if (workbookViewLeft.ActiveSheet.Name == workbookViewRight.ActiveSheet.Name)
                         AddDifferencesToViews(cell);
             }
         }

@@ -79,6 +79,7 @@ namespace SpreadsheetGear
         IRange this[string address] { get; }
         int RowCount { get; }
         int ColumnCount { get; }
+        int Row { get; }
         int Column { get; }
         string Text { get; }
         string Formula { get; }

@@ -214,6 +214,11 @@ namespace SpreadsheetGear
             get { return lastColumn - column + 1; }
         }
 
+        public int Row
+        {
+            get { return row; }
+        }
+
         public int Column
         {
             get { return column; }

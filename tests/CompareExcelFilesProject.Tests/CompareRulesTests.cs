@@ -2,6 +2,7 @@
  * The rules under Compare: how workbooks and cells are compared, and how a folder is shortened
  * for its label.
  */
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Xunit;
@@ -22,14 +23,25 @@ namespace CompareExcelFilesProject.Tests
         }
 
         [Fact]
-        public void AFileThatIsNotAWorkbook_GivesAnEmptyList()
+        public void AFileThatIsNotAWorkbook_PassesItsErrorOn()
         {
             var (left, _) = DifferingPair(folder);
             string text = Path.Combine(folder, "notes.xlsx");
             File.WriteAllText(text, "not a workbook");
 
-            Assert.Empty(new SpreadsheetGearCompare().CompareWorkbooks(text, left));
-            Assert.Empty(new SpreadsheetGearCompare().CompareWorkbooks(left, text));
+            Assert.ThrowsAny<Exception>(() => new SpreadsheetGearCompare().CompareWorkbooks(text, left));
+            Assert.ThrowsAny<Exception>(() => new SpreadsheetGearCompare().CompareWorkbooks(left, text));
+        }
+
+        [Fact]
+        public void CellsAreCompared_UpToTheEndOfEitherSheetsUsedRange()
+        {
+            string left = Workbook(folder, "l.xlsx", ("S", new Dictionary<string, string> { { "C3", "a" }, { "C4", "b" } }));
+            string right = Workbook(folder, "r.xlsx", ("S", new Dictionary<string, string> { { "C3", "a" }, { "C4", "c" }, { "A6", "x" } }));
+
+            List<DifferenceCell> differences = new SpreadsheetGearCompare().CompareWorkbooks(left, right);
+
+            Assert.Equal(new[] { "A6", "C4" }, differences.ConvertAll(d => d.Name));
         }
 
         [Fact]

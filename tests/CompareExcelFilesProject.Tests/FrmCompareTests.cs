@@ -189,6 +189,7 @@ namespace CompareExcelFilesProject.Tests
                 Assert.Equal("Notes", View(side).ActiveSheet.Name);
                 Assert.Equal(SpreadsheetGear.Color.FromArgb(233, 150, 122), View(side).ActiveWorksheet.Cells["A1"].Interior.Color);
             }
+            Assert.Equal(default(SpreadsheetGear.Color), View("Right").ActiveWorkbook.Worksheets["Prices"].Cells["A1"].Interior.Color);
 
             Call(form, "btnNext_Click", this, EventArgs.Empty);
             Assert.False(next.Enabled);
@@ -201,6 +202,18 @@ namespace CompareExcelFilesProject.Tests
             Assert.Equal("Prices", View("Right").ActiveSheet.Name);
             Call(form, "btnPrevious_Click", this, EventArgs.Empty);
             Assert.False(previous.Enabled);
+        }
+
+        [Fact]
+        public void ACompareWithNoDifferences_AfterOneWithSome_TurnsNavigationOff()
+        {
+            Compare(form, folder);
+            var (left, _) = DifferingPair(folder);
+
+            Assert.NotNull(CloseWhenOpen<Form>(() => Compare(form, left, left)));
+
+            Assert.False(Get<Button>(form, "btnNext").Enabled);
+            Assert.False(Get<Button>(form, "btnDetail").Enabled);
         }
 
         [Fact]

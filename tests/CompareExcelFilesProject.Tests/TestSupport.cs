@@ -97,7 +97,7 @@ namespace CompareExcelFilesProject.Tests
         }
 
         /// <summary>
-        /// Runs open, which shows a modal dialog, and closes the first open form of type T.
+        /// Runs open, which shows a modal dialog, and closes the first open modal form of type T.
         /// </summary>
         public static T CloseWhenOpen<T>(Action open) where T : Form
         {
@@ -105,7 +105,7 @@ namespace CompareExcelFilesProject.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                seen = Application.OpenForms.OfType<T>().FirstOrDefault();
+                seen = Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Modal);
                 if (seen != null)
                 {
                     timer.Stop();
