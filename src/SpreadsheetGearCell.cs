@@ -40,13 +40,10 @@ namespace CompareExcelFilesProject
         public Boolean IsNumeric()
         {
             decimal result;
-            bool conversionOk;
 
             // A null value becomes an empty string, which fails to parse, so a cell holding it is
             // not numeric.
-            conversionOk = decimal.TryParse(Convert.ToString(currentCell.Value), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out result);
-
-            return conversionOk;
+            return decimal.TryParse(Convert.ToString(currentCell.Value), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out result);
         }
 
 
@@ -70,9 +67,9 @@ namespace CompareExcelFilesProject
         {
 
             // An absolute A1 address such as $C$7 has its dollar signs removed, which gives C7.
-            string after = this.currentCell.GetAddress(true, true, SpreadsheetGear.ReferenceStyle.A1, false, null).ToString();
+            string address = this.currentCell.GetAddress(true, true, SpreadsheetGear.ReferenceStyle.A1, false, null);
 
-            return after.Replace("$", string.Empty);
+            return address.Replace("$", string.Empty);
         }
 
 
@@ -85,11 +82,10 @@ namespace CompareExcelFilesProject
         {
 
             decimal result;
-            bool conversionOk;
 
             // When parsing fails, TryParse leaves result at 0, so text such as "abc" gives 0, the
             // same as a real zero. IsNumeric tells the two cases apart.
-            conversionOk = decimal.TryParse(Convert.ToString(currentCell.Value), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out result);
+            decimal.TryParse(Convert.ToString(currentCell.Value), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out result);
 
             return result;
 

@@ -344,7 +344,7 @@ namespace CompareExcelFilesProject
             AddRightFormula(cell, item);
 
             //Add numeric difference
-            if (cell.IsNumeric && cell.IsNumeric)
+            if (cell.IsNumeric)
                 item.SubItems.Add((cell.leftValue - cell.rightValue).ToString());
             else
                 item.SubItems.Add("");
@@ -746,7 +746,7 @@ namespace CompareExcelFilesProject
         private void toolStripOptions_Click(object sender, EventArgs e)
         {
             frmOptions frmOptions = new frmOptions();
-            DialogResult frmResult = frmOptions.ShowDialog();
+            frmOptions.ShowDialog();
         }
 
         /// <summary>
