@@ -126,18 +126,7 @@ namespace CompareExcelFilesProject
         /// </summary>
         private SpreadsheetGearWrapper CreateWorkbook(string file)
         {
-            SpreadsheetGearWrapper workBook = null;
-
-            try
-            {
-                workBook = new SpreadsheetGearWrapper(file);
-            }
-            catch (Exception)
-            {
-                throw;
-            }
-
-            return workBook;
+            return new SpreadsheetGearWrapper(file);
         }
 
 
